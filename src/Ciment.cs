@@ -1,0 +1,13 @@
+namespace Proektirane_systava_na_betona
+{
+    public class Ciment
+    {
+        public double minC;
+        public string typeConcrate;
+        public double Rc;
+        public double dB1;
+        public double ROo;
+        public double ROc;
+        public string classVyzdeistvie;
+    }
+}

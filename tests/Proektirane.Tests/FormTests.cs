@@ -1,0 +1,124 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Windows.Forms;
+using NUnit.Framework;
+
+namespace Proektirane_systava_na_betona
+{
+    public class FormTests
+    {
+        static void WhenShown(Func<Form, bool> which, Action<Form> answer)
+        {
+            EventHandler idle = null;
+            idle = delegate
+            {
+                foreach (Form f in new ArrayList(Application.OpenForms))
+                {
+                    if (which(f))
+                    {
+                        Application.Idle -= idle;
+                        answer(f);
+                    }
+                }
+            };
+            Application.Idle += idle;
+        }
+
+        static Form1 Start(Action<Form> fill)
+        {
+            WhenShown(f => f is InputForm, delegate(Form f)
+            {
+                fill(f);
+                ((Button)f.Controls["buttonOK"]).PerformClick();
+            });
+            Form1 form = new Form1();
+            form.Show();
+            return form;
+        }
+
+        static void Click(Form form, string name)
+        {
+            ((Button)form.Controls[name]).PerformClick();
+        }
+
+        [Test]
+        public void InputDialog_StoresTheEnteredAndTheDerivedValues()
+        {
+            Form1 form = Start(delegate(Form f)
+            {
+                f.Controls["comboBoxTypeC"].Text = "СЕМ II P(Q)";
+                f.Controls["comboBoxClass"].Text = "XC4";
+                f.Controls["textBoxMe"].Text = "2,6";
+                f.Controls["comboBoxTypeEDM"].Text = "трошен камък";
+                ((RadioButton)f.Controls["radioButtonKolona"]).Checked = true;
+            });
+            PredvaritelenEtap dad = form.Dadeno;
+            Assert.AreEqual(42.5, dad.ciment.Rc);
+            Assert.AreEqual(300, dad.ciment.minC);
+            Assert.AreEqual(15, dad.ciment.dB1);
+            Assert.AreEqual("среднозърнест", dad.pqs.edrina);
+            Assert.AreEqual(10, dad.edm.dB3);
+            Assert.AreEqual(40, dad.dmax);
+            Assert.IsFalse(dad.typeConstruction);
+            StringAssert.Contains("тип на конструкцията: Широчина на колоната", form.richTextBox1.Text);
+            form.Close();
+        }
+
+        [Test]
+        public void StageII_ComputesTheCompositionFromTheInput()
+        {
+            Form1 form = Start(delegate(Form f) { });
+            StringAssert.Contains("Ц = " + Math.Round(form.PaintResultI.Water / form.PaintResultI.w) + " кг.", form.richTextBox1.Text);
+            StringAssert.Contains("Проверката за минималното количество цимент излиза", form.richTextBox1.Text);
+            form.Close();
+        }
+
+        [Test]
+        public void StageIII_CorrectsTheQuantitiesByTheTrialBatch()
+        {
+            Form1 form = Start(delegate(Form f) { });
+            form.Controls["textBoxdP"].Text = "5";
+            Click(form, "button4");
+            StringAssert.Contains("Ц`` = " + Math.Round(form.Experimental.Csekon) + " кг.", form.richTextBox1.Text);
+            Assert.IsTrue(form.Controls["buttonKoli4estva2"].Enabled);
+            form.Close();
+        }
+
+        [Test]
+        public void StageIV_GivesTheBatchQuantities()
+        {
+            Form1 form = Start(delegate(Form f) { });
+            Click(form, "button4");
+            Click(form, "buttonKoli4estva2");
+            StringAssert.Contains("Цз = " + Math.Round(form.pe.Cz) + " кг", form.richTextBox1.Text);
+            form.Close();
+        }
+
+        [Test]
+        public void SaveReport_WritesTheReportAsRtf()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "otchet.rtf");
+            File.Delete(file);
+            Form1 form = Start(delegate(Form f) { });
+            WhenShown(f => !(f is Form1), delegate(Form f)
+            {
+                foreach (Control c in f.Controls)
+                    if (c is ComboBox && c.Text == "proba")
+                        c.Text = file;
+                ((Button)f.AcceptButton).PerformClick();
+            });
+            Click(form, "buttonSaveResults");
+            StringAssert.StartsWith("{\\rtf", File.ReadAllText(file));
+            form.Close();
+        }
+
+        [Test]
+        public void Exit_ClosesTheForm()
+        {
+            Form1 form = Start(delegate(Form f) { });
+            Click(form, "button2");
+            Assert.IsTrue(form.IsDisposed);
+        }
+    }
+}

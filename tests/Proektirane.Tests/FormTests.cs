@@ -69,7 +69,8 @@ namespace Proektirane_systava_na_betona
         public void StageII_ComputesTheCompositionFromTheInput()
         {
             Form1 form = Start(delegate(Form f) { });
-            StringAssert.Contains("Ц = " + Math.Round(form.PaintResultI.Water / form.PaintResultI.w) + " кг.", form.richTextBox1.Text);
+            StringAssert.Contains("Vотч = 187 dm3", form.richTextBox1.Text);
+            StringAssert.Contains("Ц = 346 кг.", form.richTextBox1.Text);
             StringAssert.Contains("Проверката за минималното количество цимент излиза", form.richTextBox1.Text);
             form.Close();
         }

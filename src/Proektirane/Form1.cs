@@ -563,13 +563,13 @@ eq.Votc=eq.getVotc(dadeno.dmax,dadeno.S);
 			exp.BbpK=exp.korigiran_Obem(Dadeno.ciment.ROc,exp.Vbp,exp.SUMdCprim,exp.SUMdVprim,exp.SUMdPprim,Dadeno.pqs.ROos,exp.SUMdEDMprim,Dadeno.edm.ROos);
 			richTextBox1.Text+="Vб.пр./коректно/ = " + Math.Round(exp.BbpK,2) + " dm3\n\n";
 	//седмо
-			exp.Csekon=exp.korigirani_koli4estva(exp.Vbp,exp.SumCprim);
+			exp.Csekon=exp.korigirani_koli4estva(exp.BbpK,exp.SumCprim);
 			richTextBox1.Text+="Ц`` = " + Math.Round(exp.Csekon)+ " кг.\n";
-			exp.Psekon=exp.korigirani_koli4estva(exp.Vbp,exp.Pprim);
+			exp.Psekon=exp.korigirani_koli4estva(exp.BbpK,exp.SumPprim);
 			richTextBox1.Text+="П`` = " + Math.Round(exp.Psekon)+ " кг.\n";
-			exp.EDMsekon=exp.korigirani_koli4estva(exp.Vbp,exp.EDMprim);
+			exp.EDMsekon=exp.korigirani_koli4estva(exp.BbpK,exp.SumEDMprim);
 			richTextBox1.Text+="ЕДМ`` = " + Math.Round(exp.EDMsekon)+ " кг.\n";
-			exp.Vsekon=exp.korigirani_koli4estva(exp.Vbp,exp.SumVprim);
+			exp.Vsekon=exp.korigirani_koli4estva(exp.BbpK,exp.SumVprim);
 	//osmo
 			richTextBox1.Text+="В`` = " + Math.Round(exp.Vsekon)+ " кг.\n\n";
 			#endregion

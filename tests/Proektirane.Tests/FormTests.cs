@@ -81,7 +81,11 @@ namespace Proektirane_systava_na_betona
             Form1 form = Start(delegate(Form f) { });
             form.Controls["textBoxdP"].Text = "5";
             Click(form, "button4");
-            StringAssert.Contains("Ц`` = " + Math.Round(form.Experimental.Csekon) + " кг.", form.richTextBox1.Text);
+            EquationPeriod eq = form.PaintResultI;
+            double Cprim = 0.017 * eq.C, Pprim = 0.017 * eq.P, Vprim = 0.017 * eq.Water;
+            double Vbpk = 17 + 0.06 * Cprim / 3100 + 0.06 * Vprim + 0.05 * Pprim / 1550;
+            StringAssert.Contains("Ц`` = " + Math.Round(1000 / Vbpk * 1.06 * Cprim) + " кг.", form.richTextBox1.Text);
+            StringAssert.Contains("П`` = " + Math.Round(1000 / Vbpk * 1.05 * Pprim) + " кг.", form.richTextBox1.Text);
             Assert.IsTrue(form.Controls["buttonKoli4estva2"].Enabled);
             form.Close();
         }

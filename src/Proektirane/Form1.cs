@@ -595,7 +595,7 @@ eq.Votc=eq.getVotc(dadeno.dmax,dadeno.S);
 			richTextBox1.Text+="Ведм = " + Math.Round(proiza.Vedm) + " dm3\n\n";
 			proiza.Vn=proiza.getVn(Experimental.Vsekon,proiza.Vp,proiza.Vedm);
 			richTextBox1.Text+="Вн = " + Math.Round(proiza.Vn)+" dm3\n\n";
-			proiza.Dk=proiza.getDk(Experimental.Csekon,proiza.Pvl,proiza.EDMvl,Dadeno.ciment.ROc,Dadeno.pqs.ROov,Dadeno.edm.ROov);
+			proiza.Dk=proiza.getDk(Experimental.Csekon,proiza.Pvl,proiza.EDMvl,Dadeno.ciment.ROo,Dadeno.pqs.ROov,Dadeno.edm.ROov);
 			richTextBox1.Text+="Дк = " + Math.Round(proiza.Dk,2)+"\n\n";
 			proiza.Vz=proiza.getVz(proiza.Dk,proiza.Vk);
 			richTextBox1.Text+="Vз = " + Math.Round(proiza.Vz,3)+ " m3\n\n";

@@ -96,7 +96,10 @@ namespace Proektirane_systava_na_betona
             Form1 form = Start(delegate(Form f) { });
             Click(form, "button4");
             Click(form, "buttonKoli4estva2");
-            StringAssert.Contains("Цз = " + Math.Round(form.pe.Cz) + " кг", form.richTextBox1.Text);
+            ExperimentalPeriod exp = form.Experimental;
+            double Dk = 1 / (exp.Csekon / 1300 + exp.Psekon * 1.03 / 1450 + exp.EDMsekon * 1.01 / 1480);
+            StringAssert.Contains("Дк = " + Math.Round(Dk, 2) + "\n", form.richTextBox1.Text);
+            StringAssert.Contains("Цз = " + Math.Round(0.8 * Dk * exp.Csekon) + " кг", form.richTextBox1.Text);
             form.Close();
         }
 

@@ -169,7 +169,7 @@ namespace Proektirane_systava_na_betona
 			// 
 			// saveFileDialog1
 			// 
-			this.saveFileDialog1.DefaultExt = "*.rtf";
+			this.saveFileDialog1.DefaultExt = "rtf";
 			this.saveFileDialog1.FileName = "proba";
 			this.saveFileDialog1.Title = "Запаметяване на получените резултати";
 			// 
@@ -420,6 +420,7 @@ namespace Proektirane_systava_na_betona
 		[STAThread]
 		static void Main() 
 		{
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("bg-BG");
 			Application.Run(new Form1());
 		}
 
@@ -520,27 +521,37 @@ eq.Votc=eq.getVotc(dadeno.dmax,dadeno.S);
 			
 			#region experiment
 			ExperimentalPeriod exp=new ExperimentalPeriod();
-			richTextBox1.Text+="\nIII. Експериментален етап\n\n";
-			exp.Vbp=Convert.ToDouble(textBoxVbp.Text);
-			richTextBox1.Text+="обем на бетоновата проба: " + exp.Vbp +" m3.\n\n";
+			string otchet=richTextBox1.Text;
+			try
+			{
+				richTextBox1.Text+="\nIII. Експериментален етап\n\n";
+				exp.Vbp=Convert.ToDouble(textBoxVbp.Text);
+				richTextBox1.Text+="обем на бетоновата проба: " + exp.Vbp +" m3.\n\n";
 	//второ			
-			exp.Cprim=exp.equation_prim(exp.Vbp,this.PaintResultI.C);
-			richTextBox1.Text+="Ц` = " + Math.Round(exp.Cprim,to4) + " кг.\n";
-			exp.Pprim=exp.equation_prim(exp.Vbp,this.PaintResultI.P);
-			richTextBox1.Text+="П` = " + Math.Round(exp.Pprim,to4) + " кг.\n";
-			exp.EDMprim=exp.equation_prim(exp.Vbp,this.PaintResultI.EDM);
-			richTextBox1.Text+="ЕДМ` = " + Math.Round(exp.EDMprim,to4) + " кг.\n";
-			exp.Vprim=exp.equation_prim(exp.Vbp,this.PaintResultI.Water);
-			richTextBox1.Text+="В` = " + Math.Round(exp.Vprim,to4) + " кг.\n\n";
+				exp.Cprim=exp.equation_prim(exp.Vbp,this.PaintResultI.C);
+				richTextBox1.Text+="Ц` = " + Math.Round(exp.Cprim,to4) + " кг.\n";
+				exp.Pprim=exp.equation_prim(exp.Vbp,this.PaintResultI.P);
+				richTextBox1.Text+="П` = " + Math.Round(exp.Pprim,to4) + " кг.\n";
+				exp.EDMprim=exp.equation_prim(exp.Vbp,this.PaintResultI.EDM);
+				richTextBox1.Text+="ЕДМ` = " + Math.Round(exp.EDMprim,to4) + " кг.\n";
+				exp.Vprim=exp.equation_prim(exp.Vbp,this.PaintResultI.Water);
+				richTextBox1.Text+="В` = " + Math.Round(exp.Vprim,to4) + " кг.\n\n";
 	//трето
-			exp.dCprim = Convert.ToDouble(textBoxdC.Text);
-			richTextBox1.Text+="делта Ц` = " + Math.Round(exp.dCprim) + " %\n";
-			exp.dEDMprim = Convert.ToDouble(textBoxdEDM.Text);
-			richTextBox1.Text+="делта ЕДМ` = " + Math.Round(exp.dEDMprim) + " %\n";
-			exp.dVprim = Convert.ToDouble(textBoxdV.Text);
-			richTextBox1.Text+="делта В` = " + Math.Round(exp.dVprim) + " %\n";
-			exp.dPprim = Convert.ToDouble(textBoxdP.Text);
-			richTextBox1.Text+="делта П` = " + Math.Round(exp.dPprim) + " %\n\n";
+				exp.dCprim = Convert.ToDouble(textBoxdC.Text);
+				richTextBox1.Text+="делта Ц` = " + Math.Round(exp.dCprim) + " %\n";
+				exp.dEDMprim = Convert.ToDouble(textBoxdEDM.Text);
+				richTextBox1.Text+="делта ЕДМ` = " + Math.Round(exp.dEDMprim) + " %\n";
+				exp.dVprim = Convert.ToDouble(textBoxdV.Text);
+				richTextBox1.Text+="делта В` = " + Math.Round(exp.dVprim) + " %\n";
+				exp.dPprim = Convert.ToDouble(textBoxdP.Text);
+				richTextBox1.Text+="делта П` = " + Math.Round(exp.dPprim) + " %\n\n";
+			}
+			catch(FormatException)
+			{
+				richTextBox1.Text=otchet;
+				MessageBox.Show("Въведете число във всяко поле");
+				return;
+			}
 	//четвърто
 			exp.SUMdCprim = exp.equationSUMd_prim(exp.dCprim,exp.Cprim);
 			richTextBox1.Text+="Сума делта Ц` = " + Math.Round(exp.SUMdCprim,3) + " кг.\n";
@@ -582,8 +593,18 @@ eq.Votc=eq.getVotc(dadeno.dmax,dadeno.S);
 			
 			#region proiza
 			ProizvodstvenEtap proiza =new ProizvodstvenEtap();
-			richTextBox1.Text+="\nIV. Производствен етап\n\n";
-			proiza.Vk=Convert.ToDouble(textBoxVk2.Text);
+			string otchet=richTextBox1.Text;
+			try
+			{
+				richTextBox1.Text+="\nIV. Производствен етап\n\n";
+				proiza.Vk=Convert.ToDouble(textBoxVk2.Text);
+			}
+			catch(FormatException)
+			{
+				richTextBox1.Text=otchet;
+				MessageBox.Show("Въведете число във всяко поле");
+				return;
+			}
 			richTextBox1.Text+="обем на коша = " + proiza.Vk +" m3\n\n";
 			proiza.Pvl=proiza.equitonPvl(Experimental.Psekon,this.Dadeno.pqs.w);
 			richTextBox1.Text+="Пвл = " + Math.Round(proiza.Pvl)+" кг.\n";

@@ -626,34 +626,41 @@ namespace Proektirane_systava_na_betona
 
 		private void buttonOK_Click(object sender, System.EventArgs e)
 		{
-			dad.ciment.typeConcrate = comboBoxTypeC.Text;
-			dad.ciment.classVyzdeistvie = comboBoxClass.Text;
-			dad.ciment.Rc = Convert.ToDouble(textBoxRc.Text);
-			dad.ciment.ROc = Convert.ToDouble(textBoxROcC.Text);
-			dad.ciment.ROo = Convert.ToDouble(textBoxROoC.Text);
-			dad.ciment.minC = dad.tables.getTypeC(dad.ciment.classVyzdeistvie);
-			dad.ciment.dB1 = dad.tables.getdB1(dad.ciment.typeConcrate);
-			dad.pqs.Me = Convert.ToDouble(textBoxMe.Text);
-			dad.pqs.ROc = Convert.ToDouble(textBoxROcP.Text);
-			dad.pqs.ROos = Convert.ToDouble(textBoxROosP.Text);
-			dad.pqs.ROov = Convert.ToDouble(textBoxROovP.Text);
-			dad.pqs.w = Convert.ToDouble(textBoxwP.Text);
-			dad.pqs.edrina = dad.tables.getTypeP(dad.pqs.Me);
-			dad.pqs.dB2 = dad.tables.getdB2(dad.pqs.edrina);
-			dad.edm.type = comboBoxTypeEDM.Text;
-			dad.edm.ROc = Convert.ToDouble(textBoxROcEDM.Text);
-			dad.edm.ROos = Convert.ToDouble(textBoxROosEDM.Text);
-			dad.edm.ROov = Convert.ToDouble(textBoxROovEDM.Text);
-			dad.edm.w = Convert.ToDouble(textBoxwEDM.Text);
-			dad.edm.dB3 = dad.tables.getdB3(dad.edm.type);
-			dad.As = Convert.ToDouble(textBoxAs.Text);
-			dad.Dm = Convert.ToDouble(textBoxDm.Text);
-			dad.Dbp = Convert.ToDouble(textBoxDbp.Text);
-			dad.S = Convert.ToDouble(textBoxS.Text);
-			dad.Rm = Convert.ToDouble(textBoxRm.Text);
-			dad.typeConstruction = radioButtonPlo4a.Checked;
-			dad.dmax = dad.getDmax(dad.As, dad.Dm, dad.Dbp);
-			this.Close();
+			try
+			{
+				dad.ciment.typeConcrate = comboBoxTypeC.Text;
+				dad.ciment.classVyzdeistvie = comboBoxClass.Text;
+				dad.ciment.Rc = Convert.ToDouble(textBoxRc.Text);
+				dad.ciment.ROc = Convert.ToDouble(textBoxROcC.Text);
+				dad.ciment.ROo = Convert.ToDouble(textBoxROoC.Text);
+				dad.ciment.minC = dad.tables.getTypeC(dad.ciment.classVyzdeistvie);
+				dad.ciment.dB1 = dad.tables.getdB1(dad.ciment.typeConcrate);
+				dad.pqs.Me = Convert.ToDouble(textBoxMe.Text);
+				dad.pqs.ROc = Convert.ToDouble(textBoxROcP.Text);
+				dad.pqs.ROos = Convert.ToDouble(textBoxROosP.Text);
+				dad.pqs.ROov = Convert.ToDouble(textBoxROovP.Text);
+				dad.pqs.w = Convert.ToDouble(textBoxwP.Text);
+				dad.pqs.edrina = dad.tables.getTypeP(dad.pqs.Me);
+				dad.pqs.dB2 = dad.tables.getdB2(dad.pqs.edrina);
+				dad.edm.type = comboBoxTypeEDM.Text;
+				dad.edm.ROc = Convert.ToDouble(textBoxROcEDM.Text);
+				dad.edm.ROos = Convert.ToDouble(textBoxROosEDM.Text);
+				dad.edm.ROov = Convert.ToDouble(textBoxROovEDM.Text);
+				dad.edm.w = Convert.ToDouble(textBoxwEDM.Text);
+				dad.edm.dB3 = dad.tables.getdB3(dad.edm.type);
+				dad.As = Convert.ToDouble(textBoxAs.Text);
+				dad.Dm = Convert.ToDouble(textBoxDm.Text);
+				dad.Dbp = Convert.ToDouble(textBoxDbp.Text);
+				dad.S = Convert.ToDouble(textBoxS.Text);
+				dad.Rm = Convert.ToDouble(textBoxRm.Text);
+				dad.typeConstruction = radioButtonPlo4a.Checked;
+				dad.dmax = dad.getDmax(dad.As, dad.Dm, dad.Dbp);
+				this.Close();
+			}
+			catch(FormatException)
+			{
+				MessageBox.Show("Въведете число във всяко поле");
+			}
 		}
 	}
 }

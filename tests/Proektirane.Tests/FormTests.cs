@@ -1,6 +1,9 @@
 using System;
 using System.Collections;
+using System.Globalization;
 using System.IO;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -37,6 +40,18 @@ namespace Proektirane_systava_na_betona
             return form;
         }
 
+        static bool told;
+
+        static void ToldWhenShown()
+        {
+            told = false;
+            WhenShown(f => f.GetType().Name == "MessageBoxForm", delegate(Form f)
+            {
+                told = true;
+                f.Close();
+            });
+        }
+
         static void Click(Form form, string name)
         {
             ((Button)form.Controls[name]).PerformClick();
@@ -45,8 +60,15 @@ namespace Proektirane_systava_na_betona
         [Test]
         public void InputDialog_StoresTheEnteredAndTheDerivedValues()
         {
+            bool stayedOpen = false;
             Form1 form = Start(delegate(Form f)
             {
+                f.Controls["textBoxRc"].Text = "";
+                ToldWhenShown();
+                try { ((Button)f.Controls["buttonOK"]).PerformClick(); }
+                catch (FormatException) { }
+                stayedOpen = told && f.Visible;
+                f.Controls["textBoxRc"].Text = "42,5";
                 f.Controls["comboBoxTypeC"].Text = "СЕМ II P(Q)";
                 f.Controls["comboBoxClass"].Text = "XC4";
                 f.Controls["textBoxMe"].Text = "2,6";
@@ -54,6 +76,7 @@ namespace Proektirane_systava_na_betona
                 ((RadioButton)f.Controls["radioButtonKolona"]).Checked = true;
             });
             PredvaritelenEtap dad = form.Dadeno;
+            Assert.IsTrue(stayedOpen);
             Assert.AreEqual(42.5, dad.ciment.Rc);
             Assert.AreEqual(300, dad.ciment.minC);
             Assert.AreEqual(15, dad.ciment.dB1);
@@ -63,6 +86,26 @@ namespace Proektirane_systava_na_betona
             Assert.IsFalse(dad.typeConstruction);
             StringAssert.Contains("тип на конструкцията: Широчина на колоната", form.richTextBox1.Text);
             form.Close();
+        }
+
+        // First: Mono's Application.Run does not end here once forms were shown outside it.
+        [Test, Order(1)]
+        public void Main_ReadsTheDecimalCommaWhateverTheSystemCulture()
+        {
+            Form1 form = null;
+            Thread start = new Thread(delegate()
+            {
+                Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+                WhenShown(f => f is InputForm, delegate(Form f)
+                {
+                    ((Button)f.Controls["buttonOK"]).PerformClick();
+                    WhenShown(g => g is Form1, delegate(Form g) { form = (Form1)g; g.Close(); });
+                });
+                typeof(Form1).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            });
+            start.Start();
+            start.Join();
+            Assert.AreEqual(42.5, form.Dadeno.ciment.Rc);
         }
 
         [Test]
@@ -79,6 +122,13 @@ namespace Proektirane_systava_na_betona
         public void StageIII_CorrectsTheQuantitiesByTheTrialBatch()
         {
             Form1 form = Start(delegate(Form f) { });
+            string report = form.richTextBox1.Text;
+            form.Controls["textBoxdP"].Text = "";
+            ToldWhenShown();
+            Click(form, "button4");
+            Assert.IsTrue(told);
+            Assert.AreEqual(report, form.richTextBox1.Text);
+            Assert.IsFalse(form.Controls["buttonKoli4estva2"].Enabled);
             form.Controls["textBoxdP"].Text = "5";
             Click(form, "button4");
             EquationPeriod eq = form.PaintResultI;
@@ -95,6 +145,13 @@ namespace Proektirane_systava_na_betona
         {
             Form1 form = Start(delegate(Form f) { });
             Click(form, "button4");
+            string report = form.richTextBox1.Text;
+            form.Controls["textBoxVk2"].Text = "";
+            ToldWhenShown();
+            Click(form, "buttonKoli4estva2");
+            Assert.IsTrue(told);
+            Assert.AreEqual(report, form.richTextBox1.Text);
+            form.Controls["textBoxVk2"].Text = "0,80";
             Click(form, "buttonKoli4estva2");
             ExperimentalPeriod exp = form.Experimental;
             double Dk = 1 / (exp.Csekon / 1300 + exp.Psekon * 1.03 / 1450 + exp.EDMsekon * 1.01 / 1480);
@@ -106,8 +163,8 @@ namespace Proektirane_systava_na_betona
         [Test]
         public void SaveReport_WritesTheReportAsRtf()
         {
-            string file = Path.Combine(Path.GetTempPath(), "otchet.rtf");
-            File.Delete(file);
+            string file = Path.Combine(Path.GetTempPath(), "otchet");
+            File.Delete(file + ".rtf");
             Form1 form = Start(delegate(Form f) { });
             WhenShown(f => !(f is Form1), delegate(Form f)
             {
@@ -117,7 +174,7 @@ namespace Proektirane_systava_na_betona
                 ((Button)f.AcceptButton).PerformClick();
             });
             Click(form, "buttonSaveResults");
-            StringAssert.StartsWith("{\\rtf", File.ReadAllText(file));
+            StringAssert.StartsWith("{\\rtf", File.ReadAllText(file + ".rtf"));
             form.Close();
         }
 

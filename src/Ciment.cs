@@ -3,7 +3,7 @@ namespace Proektirane_systava_na_betona
     public class Ciment
     {
         public double minC;
-        public string typeConcrate;
+        public string type;
         public double Rc;
         public double dB1;
         public double ROo;

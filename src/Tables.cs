@@ -5,82 +5,82 @@ namespace Proektirane_systava_na_betona
     public class Tables
     {
         public double[,] table1;
-        public double getTypeC(string classVyzdeistvie)
+        public double getMinC(string classVyzdeistvie)
         {
-            double Type_C=0;
+            double minC=0;
             if (classVyzdeistvie == "X0")
             {
-                Type_C = 0;
+                minC = 0;
             }
             if (classVyzdeistvie == "XC1")
             {
-                Type_C = 260;
+                minC = 260;
             }
             if (classVyzdeistvie == "XC2")
             {
-                Type_C = 280;
+                minC = 280;
             }
             if (classVyzdeistvie == "XC3")
             {
-                Type_C = 280;
+                minC = 280;
             }
             if (classVyzdeistvie == "XC4")
             {
-                Type_C = 300;
+                minC = 300;
             }
             if (classVyzdeistvie == "XS1")
             {
-                Type_C = 300;
+                minC = 300;
             }
             if (classVyzdeistvie == "XS2")
             {
-                Type_C = 320;
+                minC = 320;
             }
             if (classVyzdeistvie == "XS3")
             {
-                Type_C = 340;
+                minC = 340;
             }
             if (classVyzdeistvie == "XD1")
             {
-                Type_C = 300;
+                minC = 300;
             }
             if (classVyzdeistvie == "XD2")
             {
-                Type_C = 300;
+                minC = 300;
             }
             if (classVyzdeistvie == "XD3")
             {
-                Type_C = 320;
+                minC = 320;
             }
             if (classVyzdeistvie == "XF1")
             {
-                Type_C = 300;
+                minC = 300;
             }
             if (classVyzdeistvie == "XF2")
             {
-                Type_C = 300;
+                minC = 300;
             }
             if (classVyzdeistvie == "XF3")
             {
-                Type_C = 320;
+                minC = 320;
             }
             if (classVyzdeistvie == "XF4")
             {
-                Type_C = 340;
+                minC = 340;
             }
             if (classVyzdeistvie == "XA1")
             {
-                Type_C = 300;
+                minC = 300;
             }
             if (classVyzdeistvie == "XA2")
             {
-                Type_C = 320;
+                minC = 320;
             }
             if (classVyzdeistvie == "XA3")
             {
-                Type_C = 360;
+                minC = 360;
             }
-            return Type_C;
+            return minC;
         }
         public string getTypeP(double Me)
         {
@@ -99,34 +99,34 @@ namespace Proektirane_systava_na_betona
             }
             return typePqsak;
         }
-        public double getdB1(string typeConcrate)
+        public double getdB1(string typeCiment)
         {
             double dB1 = 0;
-            if (typeConcrate == "СЕМ I")
+            if (typeCiment == "СЕМ I")
             {
                 dB1 = 0;
             }
-            if (typeConcrate == "СЕМ II P(Q)")
+            if (typeCiment == "СЕМ II P(Q)")
             {
                 dB1 = 15;
             }
-            if (typeConcrate == "СЕМ II S")
+            if (typeCiment == "СЕМ II S")
             {
                 dB1 = 0;
             }
-            if (typeConcrate == "СЕМ II V(W)")
+            if (typeCiment == "СЕМ II V(W)")
             {
                 dB1 = 10;
             }
-            if (typeConcrate == "СЕМ III")
+            if (typeCiment == "СЕМ III")
             {
                 dB1 = 0;
             }
-            if (typeConcrate == "СЕМ IV")
+            if (typeCiment == "СЕМ IV")
             {
                 dB1 = 10;
             }
-            if (typeConcrate == "СЕМ V")
+            if (typeCiment == "СЕМ V")
             {
                 dB1 = 0;
             }

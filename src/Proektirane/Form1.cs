@@ -433,7 +433,7 @@ namespace Proektirane_systava_na_betona
 			input.dad = dadeno;
 			input.ShowDialog();
 			richTextBox1.Text += "I. Етап на предварително проучване\n\n";
-			richTextBox1.Text += "Цимент:\nтип: " + Dadeno.ciment.typeConcrate + "\n";
+			richTextBox1.Text += "Цимент:\nтип: " + Dadeno.ciment.type + "\n";
 			richTextBox1.Text += "клас на въздействие: " + Dadeno.ciment.classVyzdeistvie + "\n";
 			richTextBox1.Text += "Rc = " + Dadeno.ciment.Rc + " MPa\n";
 			richTextBox1.Text += "специфична плътност: " + Dadeno.ciment.ROc +" кг/м3\n";

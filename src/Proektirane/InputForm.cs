@@ -628,13 +628,13 @@ namespace Proektirane_systava_na_betona
 		{
 			try
 			{
-				dad.ciment.typeConcrate = comboBoxTypeC.Text;
+				dad.ciment.type = comboBoxTypeC.Text;
 				dad.ciment.classVyzdeistvie = comboBoxClass.Text;
 				dad.ciment.Rc = Convert.ToDouble(textBoxRc.Text);
 				dad.ciment.ROc = Convert.ToDouble(textBoxROcC.Text);
 				dad.ciment.ROo = Convert.ToDouble(textBoxROoC.Text);
-				dad.ciment.minC = dad.tables.getTypeC(dad.ciment.classVyzdeistvie);
-				dad.ciment.dB1 = dad.tables.getdB1(dad.ciment.typeConcrate);
+				dad.ciment.minC = dad.tables.getMinC(dad.ciment.classVyzdeistvie);
+				dad.ciment.dB1 = dad.tables.getdB1(dad.ciment.type);
 				dad.pqs.Me = Convert.ToDouble(textBoxMe.Text);
 				dad.pqs.ROc = Convert.ToDouble(textBoxROcP.Text);
 				dad.pqs.ROos = Convert.ToDouble(textBoxROosP.Text);

@@ -21,10 +21,10 @@ namespace Proektirane_systava_na_betona
         public void Tables_LookUpTheCementValues()
         {
             Tables tables = new Tables();
-            Assert.AreEqual(0, tables.getTypeC("X0"));
-            Assert.AreEqual(320, tables.getTypeC("XS2"));
-            Assert.AreEqual(360, tables.getTypeC("XA3"));
-            Assert.AreEqual(0, tables.getTypeC("XZ9"));
+            Assert.AreEqual(0, tables.getMinC("X0"));
+            Assert.AreEqual(320, tables.getMinC("XS2"));
+            Assert.AreEqual(360, tables.getMinC("XA3"));
+            Assert.AreEqual(0, tables.getMinC("XZ9"));
             Assert.AreEqual(15, tables.getdB1("СЕМ II P(Q)"));
             Assert.AreEqual(10, tables.getdB1("СЕМ IV"));
             Assert.AreEqual(0, tables.getdB1("СЕМ V"));

@@ -7,7 +7,7 @@ namespace Proektirane_systava_na_betona
         public double dCprim, dVprim, dPprim, dEDMprim;//skloneniq pyrva iteraciq
         public double SUMdCprim, SUMdVprim, SUMdPprim, SUMdEDMprim;//obwa skloslwnie pyrva iteraciq
         public double SumCprim, SumVprim, SumPprim, SumEDMprim;//obwa masa pyrva iteraciq
-        public double BbpK;//korigiran obem
+        public double VbpK;//korigiran obem
         public double Csekon, Vsekon, Psekon, EDMsekon;//Masa vtora2a iteracii
 
         public double equation_prim(double Vbp, double Masa)//prva iteraciq

@@ -430,7 +430,7 @@ namespace Proektirane_systava_na_betona
 			PredvaritelenEtap dadeno = new PredvaritelenEtap();
 			this.Dadeno = dadeno;
 			InputForm input = new InputForm();
-			input.dad = dadeno;
+			input.dadeno = dadeno;
 			input.ShowDialog();
 			richTextBox1.Text += "I. Етап на предварително проучване\n\n";
 			richTextBox1.Text += "Цимент:\nтип: " + Dadeno.ciment.type + "\n";
@@ -571,16 +571,16 @@ eq.Votc=eq.getVotc(dadeno.dmax,dadeno.S);
 			exp.SumPprim = exp.equationSUM_prim(exp.Pprim,exp.SUMdPprim);
 			richTextBox1.Text+="Сума П` = " + Math.Round(exp.SumPprim,3) + " кг.\n\n";
 	//шесто
-			exp.BbpK=exp.korigiran_Obem(Dadeno.ciment.ROc,exp.Vbp,exp.SUMdCprim,exp.SUMdVprim,exp.SUMdPprim,Dadeno.pqs.ROos,exp.SUMdEDMprim,Dadeno.edm.ROos);
-			richTextBox1.Text+="Vб.пр./коректно/ = " + Math.Round(exp.BbpK,2) + " dm3\n\n";
+			exp.VbpK=exp.korigiran_Obem(Dadeno.ciment.ROc,exp.Vbp,exp.SUMdCprim,exp.SUMdVprim,exp.SUMdPprim,Dadeno.pqs.ROos,exp.SUMdEDMprim,Dadeno.edm.ROos);
+			richTextBox1.Text+="Vб.пр./коректно/ = " + Math.Round(exp.VbpK,2) + " dm3\n\n";
 	//седмо
-			exp.Csekon=exp.korigirani_koli4estva(exp.BbpK,exp.SumCprim);
+			exp.Csekon=exp.korigirani_koli4estva(exp.VbpK,exp.SumCprim);
 			richTextBox1.Text+="Ц`` = " + Math.Round(exp.Csekon)+ " кг.\n";
-			exp.Psekon=exp.korigirani_koli4estva(exp.BbpK,exp.SumPprim);
+			exp.Psekon=exp.korigirani_koli4estva(exp.VbpK,exp.SumPprim);
 			richTextBox1.Text+="П`` = " + Math.Round(exp.Psekon)+ " кг.\n";
-			exp.EDMsekon=exp.korigirani_koli4estva(exp.BbpK,exp.SumEDMprim);
+			exp.EDMsekon=exp.korigirani_koli4estva(exp.VbpK,exp.SumEDMprim);
 			richTextBox1.Text+="ЕДМ`` = " + Math.Round(exp.EDMsekon)+ " кг.\n";
-			exp.Vsekon=exp.korigirani_koli4estva(exp.BbpK,exp.SumVprim);
+			exp.Vsekon=exp.korigirani_koli4estva(exp.VbpK,exp.SumVprim);
 	//osmo
 			richTextBox1.Text+="В`` = " + Math.Round(exp.Vsekon)+ " кг.\n\n";
 			#endregion

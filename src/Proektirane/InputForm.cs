@@ -5,7 +5,7 @@ namespace Proektirane_systava_na_betona
 {
 	public class InputForm : System.Windows.Forms.Form
 	{
-		public PredvaritelenEtap dad;
+		public PredvaritelenEtap dadeno;
 		/// <summary>
 		/// Required designer variable.
 		/// </summary>
@@ -628,33 +628,33 @@ namespace Proektirane_systava_na_betona
 		{
 			try
 			{
-				dad.ciment.type = comboBoxTypeC.Text;
-				dad.ciment.classVyzdeistvie = comboBoxClass.Text;
-				dad.ciment.Rc = Convert.ToDouble(textBoxRc.Text);
-				dad.ciment.ROc = Convert.ToDouble(textBoxROcC.Text);
-				dad.ciment.ROo = Convert.ToDouble(textBoxROoC.Text);
-				dad.ciment.minC = dad.tables.getMinC(dad.ciment.classVyzdeistvie);
-				dad.ciment.dB1 = dad.tables.getdB1(dad.ciment.type);
-				dad.pqs.Me = Convert.ToDouble(textBoxMe.Text);
-				dad.pqs.ROc = Convert.ToDouble(textBoxROcP.Text);
-				dad.pqs.ROos = Convert.ToDouble(textBoxROosP.Text);
-				dad.pqs.ROov = Convert.ToDouble(textBoxROovP.Text);
-				dad.pqs.w = Convert.ToDouble(textBoxwP.Text);
-				dad.pqs.edrina = dad.tables.getTypeP(dad.pqs.Me);
-				dad.pqs.dB2 = dad.tables.getdB2(dad.pqs.edrina);
-				dad.edm.type = comboBoxTypeEDM.Text;
-				dad.edm.ROc = Convert.ToDouble(textBoxROcEDM.Text);
-				dad.edm.ROos = Convert.ToDouble(textBoxROosEDM.Text);
-				dad.edm.ROov = Convert.ToDouble(textBoxROovEDM.Text);
-				dad.edm.w = Convert.ToDouble(textBoxwEDM.Text);
-				dad.edm.dB3 = dad.tables.getdB3(dad.edm.type);
-				dad.As = Convert.ToDouble(textBoxAs.Text);
-				dad.Dm = Convert.ToDouble(textBoxDm.Text);
-				dad.Dbp = Convert.ToDouble(textBoxDbp.Text);
-				dad.S = Convert.ToDouble(textBoxS.Text);
-				dad.Rm = Convert.ToDouble(textBoxRm.Text);
-				dad.typeConstruction = radioButtonPlo4a.Checked;
-				dad.dmax = dad.getDmax(dad.As, dad.Dm, dad.Dbp);
+				dadeno.ciment.type = comboBoxTypeC.Text;
+				dadeno.ciment.classVyzdeistvie = comboBoxClass.Text;
+				dadeno.ciment.Rc = Convert.ToDouble(textBoxRc.Text);
+				dadeno.ciment.ROc = Convert.ToDouble(textBoxROcC.Text);
+				dadeno.ciment.ROo = Convert.ToDouble(textBoxROoC.Text);
+				dadeno.ciment.minC = dadeno.tables.getMinC(dadeno.ciment.classVyzdeistvie);
+				dadeno.ciment.dB1 = dadeno.tables.getdB1(dadeno.ciment.type);
+				dadeno.pqs.Me = Convert.ToDouble(textBoxMe.Text);
+				dadeno.pqs.ROc = Convert.ToDouble(textBoxROcP.Text);
+				dadeno.pqs.ROos = Convert.ToDouble(textBoxROosP.Text);
+				dadeno.pqs.ROov = Convert.ToDouble(textBoxROovP.Text);
+				dadeno.pqs.w = Convert.ToDouble(textBoxwP.Text);
+				dadeno.pqs.edrina = dadeno.tables.getTypeP(dadeno.pqs.Me);
+				dadeno.pqs.dB2 = dadeno.tables.getdB2(dadeno.pqs.edrina);
+				dadeno.edm.type = comboBoxTypeEDM.Text;
+				dadeno.edm.ROc = Convert.ToDouble(textBoxROcEDM.Text);
+				dadeno.edm.ROos = Convert.ToDouble(textBoxROosEDM.Text);
+				dadeno.edm.ROov = Convert.ToDouble(textBoxROovEDM.Text);
+				dadeno.edm.w = Convert.ToDouble(textBoxwEDM.Text);
+				dadeno.edm.dB3 = dadeno.tables.getdB3(dadeno.edm.type);
+				dadeno.As = Convert.ToDouble(textBoxAs.Text);
+				dadeno.Dm = Convert.ToDouble(textBoxDm.Text);
+				dadeno.Dbp = Convert.ToDouble(textBoxDbp.Text);
+				dadeno.S = Convert.ToDouble(textBoxS.Text);
+				dadeno.Rm = Convert.ToDouble(textBoxRm.Text);
+				dadeno.typeConstruction = radioButtonPlo4a.Checked;
+				dadeno.dmax = dadeno.getDmax(dadeno.As, dadeno.Dm, dadeno.Dbp);
 				this.Close();
 			}
 			catch(FormatException)

@@ -75,15 +75,15 @@ namespace Proektirane_systava_na_betona
                 f.Controls["comboBoxTypeEDM"].Text = "трошен камък";
                 ((RadioButton)f.Controls["radioButtonKolona"]).Checked = true;
             });
-            PredvaritelenEtap dad = form.Dadeno;
+            PredvaritelenEtap dadeno = form.Dadeno;
             Assert.IsTrue(stayedOpen);
-            Assert.AreEqual(42.5, dad.ciment.Rc);
-            Assert.AreEqual(300, dad.ciment.minC);
-            Assert.AreEqual(15, dad.ciment.dB1);
-            Assert.AreEqual("среднозърнест", dad.pqs.edrina);
-            Assert.AreEqual(10, dad.edm.dB3);
-            Assert.AreEqual(40, dad.dmax);
-            Assert.IsFalse(dad.typeConstruction);
+            Assert.AreEqual(42.5, dadeno.ciment.Rc);
+            Assert.AreEqual(300, dadeno.ciment.minC);
+            Assert.AreEqual(15, dadeno.ciment.dB1);
+            Assert.AreEqual("среднозърнест", dadeno.pqs.edrina);
+            Assert.AreEqual(10, dadeno.edm.dB3);
+            Assert.AreEqual(40, dadeno.dmax);
+            Assert.IsFalse(dadeno.typeConstruction);
             StringAssert.Contains("тип на конструкцията: Широчина на колоната", form.richTextBox1.Text);
             form.Close();
         }

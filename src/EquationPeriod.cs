@@ -73,15 +73,11 @@ namespace Proektirane_systava_na_betona
         }
         public double getCT(double C, double ROcc, double Water)
         {
-            double CT = (C * 1000) / ROcc + Water;
-
-            return CT;
+            return (C * 1000) / ROcc + Water;
         }
         public double getAlfa(double CT)
         {
-            double alfa = 0.82 + 0.0024 * CT;
-
-            return alfa;
+            return 0.82 + 0.0024 * CT;
         }
         public double getEDM(double alfa, double ROos, double ROc)
         {

@@ -34,15 +34,11 @@ namespace Proektirane_systava_na_betona
         }
         public double getDk(double C_sekon,double Pvl,double EDMvl,double ROoc,double ROov_pqsyk,double ROov_edm)
         {
-            double Dk;
-            Dk = 1 / ((C_sekon / ROoc) + (Pvl / ROov_pqsyk) + (EDMvl / ROov_edm));
-            return Dk;
+            return 1 / ((C_sekon / ROoc) + (Pvl / ROov_pqsyk) + (EDMvl / ROov_edm));
         }
         public double getVz(double Dk,double Vk)
         {
-            double Vz;
-            Vz = Dk * Vk;
-            return Vz;
+            return Dk * Vk;
         }
         public double getCz(double Vz, double C_secon)
         {

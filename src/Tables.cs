@@ -164,13 +164,11 @@ namespace Proektirane_systava_na_betona
         }
         public double getA(string typeEDM, double Rc)
         {
-            double A = table1[0, 0];
-            return A;
+            return table1[0, 0];
         }
         public double getA1(string typeEDM, double Rc)
         {
-            double A = table1[0, 0];
-            return A;
+            return table1[0, 0];
         }
         public Tables()
         {

@@ -467,7 +467,7 @@ namespace Proektirane_systava_na_betona
 			#endregion
 			EquationPeriod eq = new EquationPeriod();
 			richTextBox1.Text += "II. Изчислителен етап\n\n";
-			eq.w=eq.getw(dadeno.ciment.Rc,dadeno.Rm,dadeno.tables.getA(dadeno.edm.type,dadeno.ciment.Rc),dadeno.tables.getA(dadeno.edm.type, dadeno.ciment.Rc),(double) 5);
+			eq.w=eq.getw(dadeno.ciment.Rc,dadeno.Rm,dadeno.tables.getA(dadeno.edm.type,dadeno.ciment.Rc),dadeno.tables.getA(dadeno.edm.type, dadeno.ciment.Rc),5);
 			richTextBox1.Text += "w = " + Math.Round(eq.w,3) + "\n";
 eq.Votc=eq.getVotc(dadeno.dmax,dadeno.S);
 			richTextBox1.Text += "Vотч = " + Math.Round(eq.Votc) + " dm3\n\n";

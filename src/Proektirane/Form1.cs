@@ -554,22 +554,22 @@ eq.Votc=eq.getVotc(dadeno.dmax,dadeno.S);
 			}
 	//четвърто
 			exp.SUMdCprim = exp.equationSUMd_prim(exp.dCprim,exp.Cprim);
-			richTextBox1.Text+="Сума делта Ц` = " + Math.Round(exp.SUMdCprim,3) + " кг.\n";
+			richTextBox1.Text+="Сума делта Ц` = " + Math.Round(exp.SUMdCprim,to4) + " кг.\n";
 			exp.SUMdEDMprim = exp.equationSUMd_prim(exp.dEDMprim,exp.EDMprim);
-			richTextBox1.Text+="Сума делта ЕДМ` = " + Math.Round(exp.SUMdEDMprim,3) + " кг.\n";
+			richTextBox1.Text+="Сума делта ЕДМ` = " + Math.Round(exp.SUMdEDMprim,to4) + " кг.\n";
 			exp.SUMdVprim = exp.equationSUMd_prim(exp.dVprim,exp.Vprim);
-			richTextBox1.Text+="Сума делта В` = " + Math.Round(exp.SUMdVprim,3) + " кг.\n";
+			richTextBox1.Text+="Сума делта В` = " + Math.Round(exp.SUMdVprim,to4) + " кг.\n";
 			exp.SUMdPprim = exp.equationSUMd_prim(exp.dPprim,exp.Pprim);
-			richTextBox1.Text+="Сума делта П` = " + Math.Round(exp.SUMdPprim,3) + " кг.\n\n";
+			richTextBox1.Text+="Сума делта П` = " + Math.Round(exp.SUMdPprim,to4) + " кг.\n\n";
 	//пето
 			exp.SumCprim = exp.equationSUM_prim(exp.Cprim,exp.SUMdCprim);
-			richTextBox1.Text+="Сума Ц` = " + Math.Round(exp.SumCprim,3) + " кг.\n";
+			richTextBox1.Text+="Сума Ц` = " + Math.Round(exp.SumCprim,to4) + " кг.\n";
 			exp.SumEDMprim = exp.equationSUM_prim(exp.EDMprim,exp.SUMdEDMprim);
-			richTextBox1.Text+="Сума ЕДМ` = " + Math.Round(exp.SumEDMprim,3) + " кг.\n";
+			richTextBox1.Text+="Сума ЕДМ` = " + Math.Round(exp.SumEDMprim,to4) + " кг.\n";
 			exp.SumVprim = exp.equationSUM_prim(exp.Vprim,exp.SUMdVprim);
-			richTextBox1.Text+="Сума В` = " + Math.Round(exp.SumVprim,3) + " кг.\n";
+			richTextBox1.Text+="Сума В` = " + Math.Round(exp.SumVprim,to4) + " кг.\n";
 			exp.SumPprim = exp.equationSUM_prim(exp.Pprim,exp.SUMdPprim);
-			richTextBox1.Text+="Сума П` = " + Math.Round(exp.SumPprim,3) + " кг.\n\n";
+			richTextBox1.Text+="Сума П` = " + Math.Round(exp.SumPprim,to4) + " кг.\n\n";
 	//шесто
 			exp.VbpK=exp.korigiran_Obem(Dadeno.ciment.ROc,exp.Vbp,exp.SUMdCprim,exp.SUMdVprim,exp.SUMdPprim,Dadeno.pqs.ROos,exp.SUMdEDMprim,Dadeno.edm.ROos);
 			richTextBox1.Text+="Vб.пр./коректно/ = " + Math.Round(exp.VbpK,2) + " dm3\n\n";

@@ -469,7 +469,7 @@ namespace Proektirane_systava_na_betona
 			richTextBox1.Text += "II. Изчислителен етап\n\n";
 			eq.w=eq.getw(dadeno.ciment.Rc,dadeno.Rm,dadeno.tables.getA(dadeno.edm.type,dadeno.ciment.Rc),dadeno.tables.getA(dadeno.edm.type, dadeno.ciment.Rc),5);
 			richTextBox1.Text += "w = " + Math.Round(eq.w,3) + "\n";
-eq.Votc=eq.getVotc(dadeno.dmax,dadeno.S);
+			eq.Votc=eq.getVotc(dadeno.dmax,dadeno.S);
 			richTextBox1.Text += "Vотч = " + Math.Round(eq.Votc) + " dm3\n\n";
 			eq.Water=eq.getWater(eq.Votc,dadeno.ciment.dB1,dadeno.pqs.dB2,dadeno.edm.dB3);
 			richTextBox1.Text += "В = " + Math.Round(eq.Water) + " dm3\n";
